@@ -26,6 +26,10 @@ namespace NordeDor.View
         /// The ListBox shows whatever collection this holds, and an empty collection shows an empty
         /// list.
         /// </summary>
-        public ObservableCollection<ValidationError> ErrorCollection { get; set; }
+        public ObservableCollection<ValidationError> ErrorCollection
+        {
+            get { return (ObservableCollection<ValidationError>)GetValue(ErrorCollectionProperty); }
+            set { SetValue(ErrorCollectionProperty, value); }
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using Fenvato.MvvmHelper;
 
 namespace NordeDor.ViewModel
 {

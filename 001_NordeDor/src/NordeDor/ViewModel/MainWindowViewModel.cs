@@ -1,4 +1,5 @@
 using System.Reflection;
+using Fenvato.MvvmHelper;
 
 namespace NordeDor.ViewModel
 {

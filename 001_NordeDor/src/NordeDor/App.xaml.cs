@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace NordeDor
+{
+    public partial class App : Application
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Fenvato.TravelData
+{
+    public class Person
+    {
+    }
+}

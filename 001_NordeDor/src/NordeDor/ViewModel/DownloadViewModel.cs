@@ -1,0 +1,8 @@
+using Fenvato.MvvmHelper;
+
+namespace NordeDor.ViewModel
+{
+    public class DownloadViewModel : ViewModelBase
+    {
+    }
+}
