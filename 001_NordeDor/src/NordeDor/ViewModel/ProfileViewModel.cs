@@ -4,5 +4,6 @@ namespace NordeDor.ViewModel
 {
     public class ProfileViewModel : ViewModelBase
     {
+        public AirPassengerViewModel AirPassengerViewModel { get; set; }
     }
 }

@@ -4,5 +4,6 @@ namespace NordeDor.ViewModel
 {
     public class SegmentViewModel : ViewModelBase
     {
+        public LegViewModel LegViewModel { get; set; }
     }
 }
