@@ -75,9 +75,9 @@ namespace Fenvato.CustomVALSANEXData
             var httpRequest = (HttpWebRequest)WebRequest.Create(customVALSANEXServiceURL);
             httpRequest.Method = "POST";
 
-            // The whole request XML is sent as the single form field reqXml, encoded as UTF-8
-            // bytes.
-            string formString = string.Format("reqXml={0}", request.OuterXml);
+            // The whole request XML is sent as the single form field reqXml, URL-encoded and then
+            // encoded as UTF-8 bytes.
+            string formString = string.Format("reqXml={0}", WebUtility.UrlEncode(request.OuterXml));
             byte[] formBytes = Encoding.UTF8.GetBytes(formString);
 
             httpRequest.ContentType = "application/x-www-form-urlencoded";
@@ -113,8 +113,9 @@ namespace Fenvato.CustomVALSANEXData
                     }
                 }
             }
-            catch (WebException)
+            catch (WebException e)
             {
+                e.Response?.Dispose();
                 return null;
             }
         }

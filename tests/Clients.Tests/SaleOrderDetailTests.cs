@@ -8,12 +8,14 @@ namespace Clients.Tests
 {
     public class SaleOrderDetailTests
     {
-        [Fact]
-        public void KnownSonoGivesEveryFieldOfItsItem()
+        [Theory]
+        [InlineData(StandIn.Password)]
+        [InlineData("p&ss+w%rd")]
+        public void KnownSonoGivesEveryFieldOfItsItem(string password)
         {
-            using (var standIn = new StandIn())
+            using (var standIn = new StandIn(password))
             {
-                var item = new CustomHRGAPIFactory(StandIn.Username, StandIn.Password, standIn.Url + "valsanex")
+                var item = new CustomHRGAPIFactory(StandIn.Username, password, standIn.Url + "valsanex")
                     .GetSaleOrderDetail("SO20261202002");
 
                 var expected = XElement.Load("saleitems.xml").Elements("airSaleitem")

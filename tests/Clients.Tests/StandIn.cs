@@ -14,13 +14,13 @@ namespace Clients.Tests
         public const string Password = "s3cret";
         readonly HttpListener listener;
 
-        public StandIn()
+        public StandIn(string password = Password)
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             var port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            listener = StandIns.Program.Start(port, Username, Password);
+            listener = StandIns.Program.Start(port, Username, password);
             Url = "http://127.0.0.1:" + port + "/";
         }
 
