@@ -5,7 +5,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -67,7 +67,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -129,7 +129,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -191,7 +191,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -252,7 +252,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -314,7 +314,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -376,7 +376,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -438,7 +438,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -500,7 +500,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -562,7 +562,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -624,7 +624,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -686,7 +686,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -748,7 +748,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -809,7 +809,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -871,7 +871,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -933,7 +933,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -994,7 +994,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -1056,7 +1056,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -1117,7 +1117,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -1178,7 +1178,8 @@ namespace EvviMex {
         System.Threading.Tasks.Task<EvviMex.queryCenterParVOByParas08Response1> queryCenterParVOByParas08Async(EvviMex.queryCenterParVOByParas081 request);
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -1240,7 +1241,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -1301,7 +1302,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -1363,7 +1364,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -1424,7 +1425,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -1486,7 +1487,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]
@@ -1547,7 +1548,7 @@ namespace EvviMex {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownType(typeof(BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankidResponse))]
         [System.ServiceModel.ServiceKnownType(typeof(queryCenterParListByRankid))]

@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Net;
+using System.Reflection;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using EvviMex;
@@ -53,7 +55,7 @@ namespace Clients.Tests
 
             service.deleteCenterPar(new deleteCenterPar1 { deleteCenterPar = new deleteCenterPar { arg0 = parid } });
             Assert.Null(ByParId(parid));
-            var fault = Assert.ThrowsAny<FaultException>(() => service.deleteCenterPar(new deleteCenterPar1 { deleteCenterPar = new deleteCenterPar { arg0 = parid } }));
+            var fault = Assert.Throws<FaultException<BaseUIServiceException>>(() => service.deleteCenterPar(new deleteCenterPar1 { deleteCenterPar = new deleteCenterPar { arg0 = parid } }));
             Assert.Equal("no passenger with parid " + parid, fault.Message);
 
             var imported = new[] { new centerParVO { corpcode = "C2", parname = "A" }, new centerParVO { corpcode = "C2", parname = "B" }, new centerParVO { corpcode = "C3", parname = "C" } };
@@ -120,9 +122,9 @@ namespace Clients.Tests
         {
             var parid = Create("C1", "A", "E1", "CERT1");
 
-            var fault = Assert.ThrowsAny<FaultException>(() => service.checkParEmployeeInfo(new checkParEmployeeInfo1 { checkParEmployeeInfo = new checkParEmployeeInfo { arg0 = new centerParVO { corpcode = "C1", employeeno = "E1" } } }));
+            var fault = Assert.Throws<FaultException<BaseUIServiceException>>(() => service.checkParEmployeeInfo(new checkParEmployeeInfo1 { checkParEmployeeInfo = new checkParEmployeeInfo { arg0 = new centerParVO { corpcode = "C1", employeeno = "E1" } } }));
             Assert.Equal("another passenger of C1 has employeeno E1", fault.Message);
-            fault = Assert.ThrowsAny<FaultException>(() => service.checkParCertInfo(new checkParCertInfo1 { checkParCertInfo = new checkParCertInfo { arg0 = new centerParVO { corpcode = "C1", certno = "CERT1" } } }));
+            fault = Assert.Throws<FaultException<BaseUIServiceException>>(() => service.checkParCertInfo(new checkParCertInfo1 { checkParCertInfo = new checkParCertInfo { arg0 = new centerParVO { corpcode = "C1", certno = "CERT1" } } }));
             Assert.Equal("another passenger of C1 has certno CERT1", fault.Message);
 
             service.checkParEmployeeInfo(new checkParEmployeeInfo1 { checkParEmployeeInfo = new checkParEmployeeInfo { arg0 = new centerParVO { corpcode = "C2", employeeno = "E1" } } });
@@ -141,6 +143,39 @@ namespace Clients.Tests
             Assert.Equal(1, updated.updateNullSecretResponse.@return);
             Assert.Equal("old", ByParId(kept).secret);
             Assert.Equal("new", ByParId(missing).secret);
+        }
+
+        [Fact]
+        public void UpdateNullSecretRefusalIsReadAsItsDeclaredFault()
+        {
+            var url = "http://127.0.0.1:" + StandIn.FreePort() + "/";
+            var listener = new HttpListener();
+            listener.Prefixes.Add(url);
+            listener.Start();
+            try
+            {
+                var host = new StandIns.SoapHost(typeof(CenterParService), DispatchProxy.Create<CenterParService, Refusal>());
+                Task.Run(() => { var context = listener.GetContext(); using (context.Response) host.Handle(context); });
+                var refusing = new ChannelFactory<CenterParService>(new BasicHttpBinding(), new EndpointAddress(url)).CreateChannel();
+
+                var fault = Assert.Throws<FaultException<BaseUIServiceException>>(() => refusing.updateNullSecret(new updateNullSecret1 { updateNullSecret = new updateNullSecret { arg0 = "C1", arg1 = "new" } }));
+                Assert.Equal("no passenger of C1 lacks a secret", fault.Detail.message);
+            }
+            finally
+            {
+                listener.Close();
+            }
+        }
+
+        /// <summary>
+        /// A CenterParService that refuses every call with its declared fault.
+        /// </summary>
+        public class Refusal : DispatchProxy
+        {
+            protected override object Invoke(MethodInfo targetMethod, object[] args)
+            {
+                throw new FaultException<BaseUIServiceException>(new BaseUIServiceException { message = "no passenger of C1 lacks a secret" }, "refused");
+            }
         }
 
         [Fact]

@@ -72,9 +72,9 @@ namespace Clients.Tests
                 tp.deleteTp(new deleteTp1 { deleteTp = new deleteTp { arg0 = added.tpid } });
                 Assert.Null(tp.queryCarTpVOByParas(query).queryCarTpVOByParasResponse.@return);
 
-                var fault = Assert.ThrowsAny<FaultException>(() => tp.deleteTp(new deleteTp1 { deleteTp = new deleteTp { arg0 = added.tpid } }));
+                var fault = Assert.Throws<FaultException<Rensaren.CarTPService.BaseUIServiceException>>(() => tp.deleteTp(new deleteTp1 { deleteTp = new deleteTp { arg0 = added.tpid } }));
                 Assert.Equal("no car TP record with tpid " + added.tpid, fault.Message);
-                fault = Assert.ThrowsAny<FaultException>(() => tp.modifyTp(new modifyTp1 { modifyTp = new modifyTp { arg0 = added } }));
+                fault = Assert.Throws<FaultException<Rensaren.CarTPService.BaseUIServiceException>>(() => tp.modifyTp(new modifyTp1 { modifyTp = new modifyTp { arg0 = added } }));
                 Assert.Equal("no car TP record with tpid " + added.tpid, fault.Message);
             }
         }
@@ -97,9 +97,9 @@ namespace Clients.Tests
                 tp.deleteHotelTp(new deleteHotelTp1 { deleteHotelTp = new deleteHotelTp { arg0 = created.tpid } });
                 Assert.Null(tp.queryHotelTp(query).queryHotelTpResponse.@return);
 
-                var fault = Assert.ThrowsAny<FaultException>(() => tp.modifyHotelTp(new modifyHotelTp1 { modifyHotelTp = new modifyHotelTp { arg0 = created } }));
+                var fault = Assert.Throws<FaultException<Rensaren.HotelTPService.BaseUIServiceException>>(() => tp.modifyHotelTp(new modifyHotelTp1 { modifyHotelTp = new modifyHotelTp { arg0 = created } }));
                 Assert.Equal("no hotel TP record with tpid " + created.tpid, fault.Message);
-                fault = Assert.ThrowsAny<FaultException>(() => tp.deleteHotelTp(new deleteHotelTp1 { deleteHotelTp = new deleteHotelTp { arg0 = created.tpid } }));
+                fault = Assert.Throws<FaultException<Rensaren.HotelTPService.BaseUIServiceException>>(() => tp.deleteHotelTp(new deleteHotelTp1 { deleteHotelTp = new deleteHotelTp { arg0 = created.tpid } }));
                 Assert.Equal("no hotel TP record with tpid " + created.tpid, fault.Message);
             }
         }

@@ -16,12 +16,18 @@ namespace Clients.Tests
 
         public StandIn(string password = Password)
         {
+            var port = FreePort();
+            listener = StandIns.Program.Start(port, Username, password);
+            Url = "http://127.0.0.1:" + port + "/";
+        }
+
+        public static int FreePort()
+        {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             var port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            listener = StandIns.Program.Start(port, Username, password);
-            Url = "http://127.0.0.1:" + port + "/";
+            return port;
         }
 
         public string Url { get; }

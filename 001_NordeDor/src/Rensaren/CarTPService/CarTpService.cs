@@ -11,7 +11,7 @@ namespace Rensaren.CarTPService {
         // CODEGEN: Generating message contract since the wrapper name (queryCarTpVOByParas) of message request does not match the default value (queryCarTpVOByParas)
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(Rensaren.CarTPService.BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.CarTPService.BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.CarTPService.deleteTpResponse))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.CarTPService.deleteTp))]
@@ -29,7 +29,7 @@ namespace Rensaren.CarTPService {
         // CODEGEN: Generating message contract since the wrapper name (modifyTp) of message request does not match the default value (modifyTp)
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(Rensaren.CarTPService.BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.CarTPService.BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.CarTPService.deleteTpResponse))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.CarTPService.deleteTp))]
@@ -46,7 +46,7 @@ namespace Rensaren.CarTPService {
         // CODEGEN: Generating message contract since the wrapper name (addCarTp) of message request does not match the default value (addCarTp)
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(Rensaren.CarTPService.BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.CarTPService.BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.CarTPService.deleteTpResponse))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.CarTPService.deleteTp))]
@@ -63,7 +63,7 @@ namespace Rensaren.CarTPService {
         // CODEGEN: Generating message contract since the wrapper name (deleteTp) of message request does not match the default value (deleteTp)
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(Rensaren.CarTPService.BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.CarTPService.BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.CarTPService.deleteTpResponse))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.CarTPService.deleteTp))]

@@ -11,7 +11,7 @@ namespace Rensaren.HotelTPService {
         // CODEGEN: Generating message contract since the wrapper name (deleteHotelTp) of message request does not match the default value (deleteHotelTp)
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(Rensaren.HotelTPService.BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.HotelTPService.BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.HotelTPService.queryHotelTpResponse))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.HotelTPService.queryHotelTp))]
@@ -28,7 +28,7 @@ namespace Rensaren.HotelTPService {
         // CODEGEN: Generating message contract since the wrapper name (modifyHotelTp) of message request does not match the default value (modifyHotelTp)
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(Rensaren.HotelTPService.BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.HotelTPService.BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.HotelTPService.queryHotelTpResponse))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.HotelTPService.queryHotelTp))]
@@ -45,7 +45,7 @@ namespace Rensaren.HotelTPService {
         // CODEGEN: Generating message contract since the wrapper name (createHotelTp) of message request does not match the default value (createHotelTp)
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(Rensaren.HotelTPService.BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.HotelTPService.BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.HotelTPService.queryHotelTpResponse))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.HotelTPService.queryHotelTp))]
@@ -62,7 +62,7 @@ namespace Rensaren.HotelTPService {
         // CODEGEN: Generating message contract since the wrapper name (queryHotelTp) of message request does not match the default value (queryHotelTp)
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(Rensaren.HotelTPService.BaseUIServiceException), Action="", Name="BaseUIServiceException")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.HotelTPService.BaseUIServiceException))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.HotelTPService.queryHotelTpResponse))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Rensaren.HotelTPService.queryHotelTp))]
