@@ -18,8 +18,9 @@ namespace NordeDor.View
         {
             InitializeComponent();
             // Bindings inside this control, such as ErrorCollection, resolve against the control
-            // itself, so any DataContext inherited from the parent window is replaced here.
-            DataContext = this;
+            // itself. The control keeps the DataContext inherited from the parent window, against
+            // which the parent's own bindings on it, such as to ErrorCollection, resolve.
+            GridSummary.DataContext = this;
         }
 
         /// <summary>
