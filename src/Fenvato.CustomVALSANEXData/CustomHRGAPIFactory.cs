@@ -107,9 +107,7 @@ namespace Fenvato.CustomVALSANEXData
 
                         // "//" matches Response at any depth, so the reply's root need not be
                         // Response itself.
-                        var node = xDocResult.SelectSingleNode("//Response");
-
-                        return node;
+                        return xDocResult.SelectSingleNode("//Response");
                     }
                 }
             }

@@ -15,13 +15,11 @@ namespace Fenvato.CustomVALSANEXData.Helper
         internal static XmlNode CreateXmlSalesOrderDetailRequest(SalesOrderDetailRequest request)
         {
             XmlNode root = CreateRootNode("Request");
-            XmlNode accountXmlNode;
-            XmlNode parameterXmlNode;
 
             root.AddNode("service", request.Service);
             root.AddNode("method", request.Method);
-            accountXmlNode = root.AddNode("account");
-            parameterXmlNode = root.AddNode("parameters");
+            XmlNode accountXmlNode = root.AddNode("account");
+            XmlNode parameterXmlNode = root.AddNode("parameters");
 
             accountXmlNode.AddNode("username", request.UsernamePassword.Key);
             accountXmlNode.AddNode("password",  request.UsernamePassword.Value);

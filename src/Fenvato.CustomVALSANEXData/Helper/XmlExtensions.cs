@@ -73,7 +73,7 @@ namespace Fenvato.CustomVALSANEXData.Helper
 
         internal static XmlNode AddNode(this XmlNode parentNode, string nodeName)
         {
-            return parentNode.AddNode(nodeName, (string)null);
+            return parentNode.AddNode(nodeName, null);
         }
 
         /// <summary>
